@@ -8,8 +8,17 @@ namespace WindowsFormsApplication1
     public class Form1Tests
     {
         /// <summary>
+        /// Returns the output box and the status bar label of a form.
+        /// </summary>
+        private static string[] Read(Form1 form)
+        {
+            return new string[] { form.Controls["tbxOutput"].Text,
+                ((StatusStrip)form.Controls["statusStrip1"]).Items["toolStripStatusLabel"].Text };
+        }
+
+        /// <summary>
         /// Shows a real Form1, then types each input and clicks the named button;
-        /// returns the output box and the status bar label after the last click.
+        /// returns what Read gives after the last click.
         /// </summary>
         private static string[] Click(string button, params string[] inputs)
         {
@@ -23,8 +32,7 @@ namespace WindowsFormsApplication1
                     form.Controls["tbxInput"].Text = input;
                     ((Button)form.Controls[button]).PerformClick();
                 }
-                return new string[] { form.Controls["tbxOutput"].Text,
-                    ((StatusStrip)form.Controls["statusStrip1"]).Items["toolStripStatusLabel"].Text };
+                return Read(form);
             }
         }
 
@@ -35,8 +43,7 @@ namespace WindowsFormsApplication1
             {
                 form.Show();
                 Assert.Equal("IEEE 754 Convertor", form.Text);
-                Assert.Equal("", form.Controls["tbxOutput"].Text);
-                Assert.Equal("", ((StatusStrip)form.Controls["statusStrip1"]).Items["toolStripStatusLabel"].Text);
+                Assert.Equal(new[] { "", "" }, Read(form));
             }
         }
 
