@@ -22,7 +22,7 @@ namespace WindowsFormsApplication1
 
         private void butFloat2Hex_Click(object sender, EventArgs e)
         {
-            Single SnginNumber = 0;
+            Single InputNumber = 0;
             byte[] bytePtr = new byte[4];
             MemoryStream msStream = new MemoryStream(4);
             BinaryWriter writeBinary = new BinaryWriter(msStream);
@@ -31,7 +31,7 @@ namespace WindowsFormsApplication1
             {
                 // Single.Parse uses the current culture, so the decimal separator depends on
                 // system settings; out-of-range text is caught here and reported.
-                SnginNumber = Single.Parse(tbxInput.Text);
+                InputNumber = Single.Parse(tbxInput.Text);
             }
             catch
             {
@@ -40,7 +40,7 @@ namespace WindowsFormsApplication1
                 return;
             }
             msStream.Position = 0;
-            writeBinary.Write(SnginNumber);
+            writeBinary.Write(InputNumber);
             bytePtr = msStream.ToArray();
             // BinaryWriter stores the float little-endian, so bytes are read from the last index
             // down to print the most significant byte first; 1.0 gives "3F 80 00 00 ".
@@ -61,14 +61,14 @@ namespace WindowsFormsApplication1
 
         private void butDouble2Hex_Click(object sender, EventArgs e)
         {
-            double SnginNumber = 0;
+            double InputNumber = 0;
             byte[] bytePtr = new byte[8];
             MemoryStream msStream = new MemoryStream(8);
             BinaryWriter writeBinary = new BinaryWriter(msStream);
             tbxOutput.Text = "";
             try
             {
-                SnginNumber = double.Parse(tbxInput.Text);
+                InputNumber = double.Parse(tbxInput.Text);
             }
             catch
             {
@@ -77,7 +77,7 @@ namespace WindowsFormsApplication1
                 return;
             }
             msStream.Position = 0;
-            writeBinary.Write(SnginNumber);
+            writeBinary.Write(InputNumber);
             bytePtr = msStream.ToArray();
             // Same byte reversal as the single case, over 8 bytes; 1.0 gives "3F F0 00 00 00 00 00
             // 00 ".
