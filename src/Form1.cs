@@ -105,14 +105,12 @@ namespace WindowsFormsApplication1
             string StringPtr = tbxInput.Text.ToUpper();
             byte[] HexArray = new byte[4];
             char[] CharHEX = new char[8];
-            int ValueInt;
             int Counter = 0;
             // Characters outside 0-9/A-F are skipped, so spaces or separators such as "3F 80 00
             // 00" still parse; only the first 8 hex digits count and the rest are ignored.
             for (int i = 0; i < StringPtr.Length; i++)
             {
-                ValueInt = HexChar.IndexOf(StringPtr[i]);
-                if (ValueInt != -1)
+                if (HexChar.IndexOf(StringPtr[i]) != -1)
                 {
                     CharHEX[Counter++] = StringPtr[i];
                     if (Counter >= 8)
@@ -139,7 +137,7 @@ namespace WindowsFormsApplication1
                 // Rewind after writing, otherwise ReadSingle starts at the end of the stream and
                 // throws.
                 msStream.Position = 0;
-                Result = (float)readBinary.ReadSingle();
+                Result = readBinary.ReadSingle();
                 tbxOutput.Text = Result.ToString();
             }
             else
@@ -158,12 +156,10 @@ namespace WindowsFormsApplication1
             string StringPtr = tbxInput.Text.ToUpper();
             byte[] HexArray = new byte[8];
             char[] CharHEX = new char[16];
-            int ValueInt;
             int Counter = 0;
             for (int i = 0; i < StringPtr.Length; i++)
             {
-                ValueInt = HexChar.IndexOf(StringPtr[i]);
-                if (ValueInt != -1)
+                if (HexChar.IndexOf(StringPtr[i]) != -1)
                 {
                     CharHEX[Counter++] = StringPtr[i];
                     if (Counter >= 16)
@@ -195,7 +191,7 @@ namespace WindowsFormsApplication1
                     HexChar.IndexOf(CharHEX[15]));
                 writeBinary.Write(HexArray, 0, 8);
                 msStream.Position = 0;
-                Result = (double)readBinary.ReadDouble();
+                Result = readBinary.ReadDouble();
                 tbxOutput.Text = Result.ToString();
             }
             else
